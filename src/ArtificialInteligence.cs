@@ -18,10 +18,8 @@ public class ArtificialInteligence : MonoBehaviour
 
     private void Start()
     {
+        // OnEnable, which runs before Start, starts the loops.
         MediumDif();
-        TowersToArray(resourcePriority);
-        StartCoroutine(IaBehavior());
-        StartCoroutine(SetPriorities());
     }
 
     void TowersToArray(List<Tower> _targetList)
