@@ -100,6 +100,8 @@ public class GameManager : MonoBehaviour {
 		Menu.GetComponent<TweenPosition>().PlayForward();
 		Game.GetComponent<TweenAlpha>().PlayForward();
 
+		GetComponent<ArtificialInteligence>().enabled = true;
+
 	}
 
 	public void OnGameWon(){

@@ -26,7 +26,7 @@ public class MenuTests : ArenaTest
 	}
 
 	[Fact]
-	public void NewGameMenuAndResumeSwitchGesturesTweensAndGolems()
+	public void NewGameMenuAndResumeSwitchGesturesAiTweensAndGolems()
 	{
 		Run("wait 0.1", "new");
 		Assert.True(arena.Gestures.isEnabled);
@@ -48,14 +48,16 @@ public class MenuTests : ArenaTest
 		Run("menu", "wait 1", "new", "click fire", "wait 1.5");
 		Assert.Single(arena.Factory.getGolemList(), g => g.MyPlayer == Consts.Players.Player1);
 
-		// Resume from halfway back replays both tweens from their start.
+		// Resume from halfway back replays both tweens from their start and brings the opponent back.
 		Run("menu", "wait 0.2", "resume");
 		Assert.True(arena.Gestures.isEnabled);
+		Assert.True(arena.AI.enabled);
 		Assert.Equal(0f, arena.Manager.Menu.transform.localPosition.x);
 		Assert.Equal(0f, arena.Manager.Game.alpha);
-		Run("wait 0.6");
+		string printed = Run("wait 4");
 		Assert.Equal(-2000f, arena.Manager.Menu.transform.localPosition.x);
 		Assert.Equal(1f, arena.Manager.Game.alpha);
+		Assert.Contains("iteracion", printed);
 	}
 
 	[Fact]
