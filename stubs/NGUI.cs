@@ -22,7 +22,7 @@ public class UIBasicSprite : UIWidget
 
 public class UITexture : UIBasicSprite
 {
-	public Rect uvRect = new Rect(0, 0, 1, 1);
+	public Rect uvRect;
 }
 
 public class UI2DSprite : UIBasicSprite

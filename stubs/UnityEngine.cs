@@ -375,8 +375,6 @@ namespace UnityEngine
 			float distance = Distance(current, target);
 			return distance <= maxDistanceDelta ? target : Lerp(current, target, maxDistanceDelta / distance);
 		}
-
-		public override string ToString() { return "(" + x + ", " + y + ", " + z + ")"; }
 	}
 
 	public struct Color
@@ -409,7 +407,7 @@ namespace UnityEngine
 		public static float Range(float min, float max) { return min + (float)generator.NextDouble() * (max - min); }
 
 		/// <summary>max is exclusive.</summary>
-		public static int Range(int min, int max) { return max <= min ? min : generator.Next(min, max); }
+		public static int Range(int min, int max) { return generator.Next(min, max); }
 	}
 
 	public static class Debug
