@@ -93,6 +93,7 @@ public class MatchTests : ArenaTest
 	public void NewMatchAfterAnEndPlaysLikeTheFirst()
 	{
 		Run("wait 0.1", "new", "click ice", "wait 1");
+		arena.Player1.Wizard.ApplyDamage(50, Consts.Elements.Fire);
 		Wizard fallen = arena.Player2.Wizard;
 		fallen.ApplyDamage(1000, Consts.Elements.Fire);
 		Run("wait 1", "hide", "menu", "new");
@@ -102,6 +103,8 @@ public class MatchTests : ArenaTest
 		Assert.Equal(100f, arena.Player2.Wizard.estadisticas.actualHp);
 		Assert.Equal(1f, arena.Player2.Wizard.bar.value);
 		Assert.Equal(100f, arena.Player1.IceTower.estadisticas.actualHp);
+		Assert.Equal(100f, arena.Player1.Wizard.estadisticas.actualHp);
+		Assert.Equal(1f, arena.Player1.Wizard.bar.value);
 		Assert.Empty(Golems(Consts.Players.Player1));
 
 		arena.Player2.Wizard.ApplyDamage(30, Consts.Elements.Fire);
