@@ -89,6 +89,10 @@ public class GameManager : MonoBehaviour {
 
 	public void ResumeGame(){
 
+		// Drops a DisableGame call still pending from GoBackToMenu, as StartNewGame does, so the
+		// resumed match keeps its golems.
+		CancelInvoke("DisableGame");
+
 		GestureRecon.isEnabled = true;
 
 		Game.gameObject.SetActive(true);

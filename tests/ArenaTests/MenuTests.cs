@@ -54,7 +54,9 @@ public class MenuTests : ArenaTest
 		Assert.True(arena.AI.enabled);
 		Assert.Equal(0f, arena.Manager.Menu.transform.localPosition.x);
 		Assert.Equal(0f, arena.Manager.Game.alpha);
-		string printed = Run("wait 4");
+		string printed = Run("wait 2");
+		Assert.Contains(arena.Factory.getGolemList(), g => g.MyPlayer == Consts.Players.Player1);
+		printed += Run("wait 2");
 		Assert.Equal(-2000f, arena.Manager.Menu.transform.localPosition.x);
 		Assert.Equal(1f, arena.Manager.Game.alpha);
 		Assert.Contains("iteracion", printed);
